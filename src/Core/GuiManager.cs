@@ -1471,7 +1471,7 @@ namespace MediaManager.Core
         /// <param name="e"></param>
         private void aboutOpen(object sender, EventArgs e)
         {
-            new AboutBox();
+            new AboutBox().ShowDialog();
         }
 
         /// <summary>

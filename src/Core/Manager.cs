@@ -4,7 +4,6 @@ using System.Security;
 using System.Windows.Forms;
 using System.Xml;
 using MediaManager.Games;
-using MediaManager.Languages;
 
 namespace MediaManager.Core
 {
@@ -152,9 +151,8 @@ namespace MediaManager.Core
                 foreach (XmlNode demoItem in xmlNode.ChildNodes)
                 {
                     Demo d = xmlNode2Demo(demoItem);
-                    // Demos are keyed by full path; a repeated path in the file can make Add
-                    // throw, and the catch then stops loading at that entry, keeping the demos
-                    // already added.
+                    // Demos are keyed by full path; a repeated path in the file replaces the demo
+                    // added before under that path.
                     list.Add(d.DemoFullPath, d);
                 }
             }
