@@ -168,6 +168,26 @@ namespace MediaManager.Tests
         }
 
         /// <summary>
+        /// Raises an event of a control as the user's mouse or keys would, through its On... method.
+        /// </summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            Pump();
+        }
+
+        /// <summary>
+        /// Opens the demo folder's top and double-clicks the named demo in the list.
+        /// </summary>
+        public static void SelectDemo(MainFrame frame, string name)
+        {
+            frame.tvFolders.SelectedNode = frame.tvFolders.Nodes[0];
+            frame.demoListView.SelectedItems.Clear();
+            frame.demoListView.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == name).Selected = true;
+            Raise(frame.demoListView, "OnDoubleClick", EventArgs.Empty);
+        }
+
+        /// <summary>
         /// Lays out a game folder: the stand-in binary under the game's binary name and demo files in
         /// mod/demos; answers the game folder.
         /// </summary>
@@ -201,13 +221,17 @@ namespace MediaManager.Tests
 
         /// <summary>
         /// Configures Quake 3 with the game folder, as the settings window leaves it, so the next start
-        /// shows its demos.
+        /// shows its demos; with the demo database's Demo elements, if given.
         /// </summary>
-        public static void ConfigureQuake3(string game)
+        public static void ConfigureQuake3(string game, string demoDatabase = null)
         {
             Directory.CreateDirectory(Path.Combine(Folder, "games"));
             Directory.CreateDirectory(Path.Combine(Folder, "core"));
-            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ngame=q3\n");
+            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ninipath=" + Folder + "\\core\\settings.ini\ngame=q3\n");
+            if (demoDatabase != null)
+            {
+                File.WriteAllText(Path.Combine(Folder, "core", "database.xml"), "<DemoList>" + demoDatabase + "</DemoList>");
+            }
             File.WriteAllText(Path.Combine(Folder, "games", "q3.uvgame"), "[GameSettings]\npath=" + game + "\nmod=baseq3\ndemodir=" + game + "\\baseq3\\demos\nfragtype=Rail%Rocket\nmapname=q3dm6%q3dm17\n");
         }
     }
