@@ -232,7 +232,7 @@ namespace MediaManager.Tests
             {
                 File.WriteAllText(Path.Combine(Folder, "core", "database.xml"), "<DemoList>" + demoDatabase + "</DemoList>");
             }
-            File.WriteAllText(Path.Combine(Folder, "games", "q3.uvgame"), "[GameSettings]\npath=" + game + "\nmod=baseq3\ndemodir=" + game + "\\baseq3\\demos\nfragtype=Rail%Rocket\nmapname=q3dm6%q3dm17\n");
+            File.WriteAllText(Path.Combine(Folder, "games", "q3.uvgame"), "[GameSettings]\npath=" + game + "\nmod=baseq3\ndemodir=" + game + "\\baseq3\\demos\nfragtype=Rail%Rocket\nmapname=q3dm6%q3dm17\nstartcmd=+exec my.cfg\n");
         }
     }
 }

@@ -1,0 +1,80 @@
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using MediaManager.GUI;
+using Xunit;
+using static MediaManager.Tests.ProgramProcess;
+
+namespace MediaManager.Tests
+{
+    public class GameTests
+    {
+        [Fact]
+        public void Settings_choose_a_game_its_binary_and_mod_and_survive_a_restart()
+        {
+            string folder = Run(nameof(ChooseSettings));
+            Run(nameof(SettingsKept), folder);
+        }
+
+        internal static void ChooseSettings()
+        {
+            string game = GameFolder("quake3.exe", "baseq3", "a.dm_68");
+            Directory.CreateDirectory(Path.Combine(game, "missionpack", "demos"));
+            Directory.CreateDirectory(Path.Combine(game, "nodemos"));
+            File.WriteAllText(Path.Combine(game, "other.exe"), "");
+            Directory.CreateDirectory(Path.Combine(Folder, "games"));
+            MainFrame frame = Start();
+            frame.programSettingsToolStripMenuItem.PerformClick();
+            SettingsFrame settings = Application.OpenForms.OfType<SettingsFrame>().Single();
+            settings.cmbGames.SelectedItem = "Quake 3";
+
+            Answer(Path.Combine(game, "other.exe"), "OK");
+            settings.btnSearch.PerformClick();
+            Assert.Equal(2, Answered.Count); // the file dialog, then the refusal
+            Assert.Empty(settings.cmbModList.Items);
+
+            ChooseQuake3(game, false);
+            Assert.Equal(new[] { "baseq3", "missionpack" }, settings.cmbModList.Items.Cast<string>().Select(m => m.Trim('/')).OrderBy(m => m));
+            settings.cmbModList.SelectedItem = settings.cmbModList.Items.Cast<string>().Single(m => m.Contains("baseq3"));
+            settings.txtAddFragTypes.Text = "Rail\r\nRocket";
+            settings.txtMapName.Text = "q3dm6";
+            settings.txtAddStartCmd.Text = "+exec my.cfg";
+            settings.btnOk.PerformClick();
+            Assert.Equal("1 Demo found", frame.toolStripDemoCount.Text);
+            Assert.Single(frame.tvFolders.Nodes);
+            frame.quitToolStripMenuItem.PerformClick();
+        }
+
+        internal static void SettingsKept()
+        {
+            MainFrame frame = Start();
+            frame.programSettingsToolStripMenuItem.PerformClick();
+            SettingsFrame settings = Application.OpenForms.OfType<SettingsFrame>().Single();
+            Assert.Equal("Quake 3", settings.cmbGames.Text);
+            Assert.Contains("baseq3", settings.cmbModList.Text);
+            Assert.Equal(new[] { "Rail\r\nRocket", "q3dm6", "+exec my.cfg" }, new[] { settings.txtAddFragTypes.Text, settings.txtMapName.Text, settings.txtAddStartCmd.Text });
+        }
+
+        [Fact]
+        public void Play_starts_the_game_binary_with_the_demo()
+        {
+            string folder = Run(nameof(Play));
+            string played = Path.Combine(folder, "game", "played.txt");
+            for (int i = 0; i < 50 && !File.Exists(played); i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Equal(new[] { Path.Combine(folder, "game"), "+set", "fs_game", "baseq3", "+set", "demoname", "a", "+exec", "my.cfg", "+demo", "/a" }, File.ReadAllLines(played));
+        }
+
+        internal static void Play()
+        {
+            ConfigureQuake3(GameFolder("quake3.exe", "baseq3", "a.dm_68"));
+            MainFrame frame = Start();
+            SelectDemo(frame, "a");
+            frame.btnPlayDemo.PerformClick();
+            Assert.Equal("Launching the Demo", frame.toolStripStatusLabel.Text);
+        }
+    }
+}
