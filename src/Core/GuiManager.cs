@@ -1991,14 +1991,12 @@ namespace MediaManager.Core
                     this.m_updateFrame.lblUpdateStatus.Text = "The MovieMaker is up to date. An update is not needed!";
                     this.m_updateFrame.lblUpdateStatus.ForeColor = System.Drawing.Color.Green;
                 }
+                this.m_updateFrame.btnDoUpdate.Enabled = this.wUpdate.Avi;
             }catch(Exception exc)
             {
                 MessageBox.Show(null, "An error ocurred while trying to check for updates. Please make sure your Firewall doesen't block the Program and you have a working Internet Connection. Disabling automatic updates for now! This is what the server reported back!\n" + exc.Message.Replace("update-host.example", "***"), "Update Error!");
                 m_config.Update = false;
             }
-           
-
-            this.m_updateFrame.btnDoUpdate.Enabled = this.wUpdate.Avi;
         }
 
         /// <summary>
