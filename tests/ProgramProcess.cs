@@ -37,6 +37,7 @@ namespace MediaManager.Tests
                     File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
                 }
             }
+            // The method's name may be followed by a word for it, which it reads from its arguments.
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, "MediaManager.Tests.exe") + "\" " + test.FullName + " " + method);
             start.WorkingDirectory = folder;
             start.UseShellExecute = false;
