@@ -76,5 +76,29 @@ namespace MediaManager.Tests
             frame.btnPlayDemo.PerformClick();
             Assert.Equal("Launching the Demo", frame.toolStripStatusLabel.Text);
         }
+
+        [Fact]
+        public void Play_for_Quake_Wars_uses_playNetDemo_on_the_demo_below_the_user_path()
+        {
+            string folder = Run(nameof(PlayQuakeWars));
+            string played = Path.Combine(folder, "game", "played.txt");
+            for (int i = 0; i < 50 && !File.Exists(played); i++)
+            {
+                Thread.Sleep(100);
+            }
+            Assert.Equal(new[] { "+set", "fs_game", "+set", "demoname", "a", "+playNetDemo", "a" }, File.ReadAllLines(played).Skip(1));
+        }
+
+        internal static void PlayQuakeWars()
+        {
+            string game = GameFolder("etqw.exe", "base", "a.ndm");
+            Directory.CreateDirectory(Path.Combine(Folder, "core"));
+            Directory.CreateDirectory(Path.Combine(Folder, "games"));
+            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ninipath=" + Folder + "\\core\\settings.ini\ngame=etqw\n");
+            File.WriteAllText(Path.Combine(Folder, "games", "etqw.uvgame"), "[GameSettings]\npath=" + game + "\ndemodir=" + game + "\\base\\demos\n");
+            MainFrame frame = Start();
+            SelectDemo(frame, "a");
+            frame.btnPlayDemo.PerformClick();
+        }
     }
 }
