@@ -44,6 +44,8 @@ namespace MediaManager.Tests
             start.RedirectStandardOutput = true;
             start.RedirectStandardError = true;
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            // Mono's dialogs keep the last folder in ~/.mono; a folder of its own keeps each run apart.
+            start.EnvironmentVariables["HOME"] = folder;
             if (environment != null)
             {
                 start.EnvironmentVariables[environment.Split('=')[0]] = environment.Substring(environment.IndexOf('=') + 1);
