@@ -10,6 +10,19 @@ namespace MediaManager.Tests
 {
     public class GameTests
     {
+        /// <summary>
+        /// The lines that the game stand-in recorded in the game folder, once it has written them.
+        /// </summary>
+        private static string[] Played(string folder)
+        {
+            string played = Path.Combine(folder, "game", "played.txt");
+            for (int i = 0; i < 50 && !File.Exists(played); i++)
+            {
+                Thread.Sleep(100);
+            }
+            return File.ReadAllLines(played);
+        }
+
         [Fact]
         public void Settings_choose_a_game_its_binary_and_mod_and_survive_a_restart()
         {
@@ -60,12 +73,7 @@ namespace MediaManager.Tests
         public void Play_starts_the_game_binary_with_the_demo()
         {
             string folder = Run(nameof(Play));
-            string played = Path.Combine(folder, "game", "played.txt");
-            for (int i = 0; i < 50 && !File.Exists(played); i++)
-            {
-                Thread.Sleep(100);
-            }
-            Assert.Equal(new[] { Path.Combine(folder, "game"), "+set", "fs_game", "baseq3", "+set", "demoname", "a", "+exec", "my.cfg", "+demo", "/a" }, File.ReadAllLines(played));
+            Assert.Equal(new[] { Path.Combine(folder, "game"), "+set", "fs_game", "baseq3", "+set", "demoname", "a", "+exec", "my.cfg", "+demo", "/a" }, Played(folder));
         }
 
         internal static void Play()
@@ -81,12 +89,7 @@ namespace MediaManager.Tests
         public void Play_for_Quake_Wars_uses_playNetDemo_on_the_demo_below_the_user_path()
         {
             string folder = Run(nameof(PlayQuakeWars));
-            string played = Path.Combine(folder, "game", "played.txt");
-            for (int i = 0; i < 50 && !File.Exists(played); i++)
-            {
-                Thread.Sleep(100);
-            }
-            Assert.Equal(new[] { "+set", "fs_game", "+set", "demoname", "a", "+playNetDemo", "a" }, File.ReadAllLines(played).Skip(1));
+            Assert.Equal(new[] { "+set", "fs_game", "+set", "demoname", "a", "+playNetDemo", "a" }, Played(folder).Skip(1));
         }
 
         internal static void PlayQuakeWars()
