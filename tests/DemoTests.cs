@@ -9,9 +9,9 @@ namespace MediaManager.Tests
 {
     public class DemoTests
     {
-        private static string Stored(string name, string flags)
+        private static string Stored(string name, string flags, string folder = "")
         {
-            return "<Demo><FullPath>\\" + name + ".dm_68</FullPath><DemoName>" + name + ".dm_68</DemoName><GameMod>baseq3</GameMod>" + flags +
+            return "<Demo><FullPath>" + folder + "\\" + name + ".dm_68</FullPath><DemoName>" + name + ".dm_68</DemoName><GameMod>baseq3</GameMod>" + flags +
                 "<StartTime>1:30</StartTime><EndTime>2:05</EndTime><FragInfo>" + name + " frags</FragInfo><FragType>Rocket</FragType><FragCount>3</FragCount><MapName>q3dm17</MapName><Rating>4</Rating></Demo>";
         }
 
@@ -29,12 +29,15 @@ namespace MediaManager.Tests
 
         internal static void Browse()
         {
-            MainFrame frame = StartWithDemos(null, "a.dm_68", "b.dm_68", "notes.txt");
-            Directory.CreateDirectory(Path.Combine(Folder, "game", "baseq3", "demos", "sub"));
+            Directory.CreateDirectory(Path.Combine(Folder, "game", "baseq3", "demos", "old"));
+            MainFrame frame = StartWithDemos(Stored("a", "") + Stored("third", "", "\\old"), "a.dm_68", "b.dm_68", "notes.txt", Path.Combine("old", "third.dm_68"));
+            Func<string> rows = () => string.Join(",", frame.demoListView.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text + " " + i.SubItems[3].Text).OrderBy(r => r));
             Assert.Single(frame.tvFolders.Nodes);
             frame.tvFolders.SelectedNode = frame.tvFolders.Nodes[0];
-            Assert.Equal(new[] { "a", "b" }, frame.demoListView.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(n => n));
+            Assert.Equal("a 3 Rocket,b 0 ", rows());
             Assert.Equal("2 Demos found", frame.toolStripDemoCount.Text);
+            frame.tvFolders.SelectedNode = frame.tvFolders.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "old");
+            Assert.Equal("third 3 Rocket", rows());
         }
 
         [Fact]
@@ -157,7 +160,8 @@ namespace MediaManager.Tests
 
         internal static void Search()
         {
-            MainFrame frame = StartWithDemos(Stored("alpha", "<Marked>True</Marked>") + Stored("alphabet", "<Watched>True</Watched>") + Stored("omega", "<Recorded>True</Recorded>"), "alpha.dm_68", "alphabet.dm_68", "omega.dm_68");
+            Directory.CreateDirectory(Path.Combine(Folder, "game", "baseq3", "demos", "old"));
+            MainFrame frame = StartWithDemos(Stored("alpha", "<Marked>True</Marked>") + Stored("alphabet", "<Watched>True</Watched>") + Stored("omega", "<Recorded>True</Recorded>", "\\old"), "alpha.dm_68", "alphabet.dm_68", Path.Combine("old", "omega.dm_68"));
             Func<string> results = () => string.Join(",", frame.lstBoxResults.Items.Cast<string>().OrderBy(r => r));
             frame.tabDemoInfoControl.SelectedIndex = 1;
             frame.txtSearchName.Text = "alp";
@@ -169,14 +173,15 @@ namespace MediaManager.Tests
 
             frame.chkAdvSearchRecorded.Checked = true;
             frame.btnAdvSearch.PerformClick();
-            Assert.Equal("\\omega.dm_68", results());
+            Assert.Equal("\\old\\omega.dm_68", results());
             frame.chkAdvSearchAll.Checked = true;
             frame.btnAdvSearch.PerformClick();
             Assert.Equal("Found 3 Demos.", frame.toolStripStatusLabel.Text);
 
-            frame.lstBoxResults.SelectedItem = "\\alpha.dm_68";
+            frame.lstBoxResults.SelectedItem = "\\old\\omega.dm_68";
             Raise(frame.lstBoxResults, "OnDoubleClick", EventArgs.Empty);
-            Assert.Equal("alpha frags", frame.txtFragInfo.Text);
+            Assert.Equal("omega frags", frame.txtFragInfo.Text);
+            Assert.Equal("\\old", frame.txtDemoListPath.Text);
         }
     }
 }

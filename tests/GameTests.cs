@@ -28,6 +28,7 @@ namespace MediaManager.Tests
         {
             string folder = Run(nameof(ChooseSettings));
             Run(nameof(SettingsKept), folder);
+            Assert.Equal(new[] { "+set", "fs_game", "baseq3" }, Played(folder).Skip(1).Take(3));
         }
 
         internal static void ChooseSettings()
@@ -48,8 +49,8 @@ namespace MediaManager.Tests
             Assert.Empty(settings.cmbModList.Items);
 
             ChooseQuake3(game, false);
-            Assert.Equal(new[] { "baseq3", "missionpack" }, settings.cmbModList.Items.Cast<string>().Select(m => m.Trim('/')).OrderBy(m => m));
-            settings.cmbModList.SelectedItem = settings.cmbModList.Items.Cast<string>().Single(m => m.Contains("baseq3"));
+            Assert.Equal(new[] { "baseq3", "missionpack" }, settings.cmbModList.Items.Cast<string>().OrderBy(m => m));
+            settings.cmbModList.SelectedItem = "baseq3";
             settings.txtAddFragTypes.Text = "Rail\r\nRocket";
             settings.txtMapName.Text = "q3dm6";
             settings.txtAddStartCmd.Text = "+exec my.cfg";
@@ -65,8 +66,10 @@ namespace MediaManager.Tests
             frame.programSettingsToolStripMenuItem.PerformClick();
             SettingsFrame settings = Application.OpenForms.OfType<SettingsFrame>().Single();
             Assert.Equal("Quake 3", settings.cmbGames.Text);
-            Assert.Contains("baseq3", settings.cmbModList.Text);
+            Assert.Equal("baseq3", settings.cmbModList.Text);
             Assert.Equal(new[] { "Rail\r\nRocket", "q3dm6", "+exec my.cfg" }, new[] { settings.txtAddFragTypes.Text, settings.txtMapName.Text, settings.txtAddStartCmd.Text });
+            SelectDemo(frame, "a");
+            frame.btnPlayDemo.PerformClick();
         }
 
         [Fact]

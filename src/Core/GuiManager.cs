@@ -922,7 +922,7 @@ namespace MediaManager.Core
                 {
                     lvwItem = new ListViewItem(new[] { "", System.IO.Path.GetFileNameWithoutExtension(Demo), "0", "", "", "" }, -1);
                     lvwItem.StateImageIndex = 2;
-                    var demo = this.m_manager.searchDemo(this.demoList, Demo.Replace(this.game.GameDemoDirectory, ""));
+                    var demo = this.m_manager.searchDemo(this.demoList, Demo.Replace("/", "\\").Replace(this.game.GameDemoDirectory.Replace("/", "\\"), ""));
                     if (demo != null)
                     {
                         if (demo.Marked)
@@ -1069,7 +1069,7 @@ namespace MediaManager.Core
 
                 foreach (string folder in folders)
                 {
-                    TreeNode newNode = new TreeNode(folder.Replace(_path, "").Replace(@"\", ""), 2, 0);
+                    TreeNode newNode = new TreeNode(folder.Replace(_path, "").Replace(@"\", "").Replace("/", ""), 2, 0);
                     newNode.ImageIndex = 1;
                     _node.Nodes.Add(newNode);
                     addFolders(newNode, folder);
@@ -1349,7 +1349,7 @@ namespace MediaManager.Core
 
             foreach (TreeNode node in _node.Nodes)
             {
-                if (node.FullPath.Equals(search))
+                if (node.FullPath.Equals(search.Replace("/", "\\")))
                 {
                    iterateTreeExpandParent(node.Parent);
                     node.Expand();
@@ -1777,7 +1777,7 @@ namespace MediaManager.Core
                 {
                     if (Directory.Exists(s + game.Config.DemoDirCopy))
                     {
-                        m_settingsFrame.cmbModList.Items.Add(s.Replace(game.GamePath, "").Replace("\\", ""));
+                        m_settingsFrame.cmbModList.Items.Add(s.Replace(game.GamePath, "").Replace("\\", "").Replace("/", ""));
                     }
 
                 }
