@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -98,13 +99,44 @@ namespace MediaManager.Tests
         internal static void PlayQuakeWars()
         {
             string game = GameFolder("etqw.exe", "base", "a.ndm");
-            Directory.CreateDirectory(Path.Combine(Folder, "core"));
-            Directory.CreateDirectory(Path.Combine(Folder, "games"));
-            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ninipath=" + Folder + "\\core\\settings.ini\ngame=etqw\n");
-            File.WriteAllText(Path.Combine(Folder, "games", "etqw.uvgame"), "[GameSettings]\npath=" + game + "\ndemodir=" + game + "\\base\\demos\n");
+            ConfigureQuakeWars(game, game);
             MainFrame frame = Start();
             SelectDemo(frame, "a");
             frame.btnPlayDemo.PerformClick();
+        }
+
+        /// <summary>
+        /// Configures Quake Wars with the game folder and the user path (fs_userpath) whose base\demos holds its demos.
+        /// </summary>
+        private static void ConfigureQuakeWars(string game, string user)
+        {
+            Directory.CreateDirectory(Path.Combine(Folder, "core"));
+            Directory.CreateDirectory(Path.Combine(Folder, "games"));
+            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ninipath=" + Folder + "\\core\\settings.ini\ngame=etqw\n");
+            File.WriteAllText(Path.Combine(Folder, "games", "etqw.uvgame"), "[GameSettings]\npath=" + game + "\ndemodir=" + user + "\\base\\demos\n");
+        }
+
+        [Fact]
+        public void Quake_Wars_settings_open_and_save_with_a_short_and_a_long_user_path_kept()
+        {
+            string shortPath = Path.Combine(Path.GetTempPath(), "qw-" + Guid.NewGuid().ToString("N").Substring(0, 16));
+            Assert.InRange(shortPath.Length, 21, 30);
+            foreach (string user in new[] { shortPath, shortPath + "-over-thirty" })
+            {
+                string folder = Run(nameof(QuakeWarsSettings) + " " + user);
+                Assert.Contains("demodir=" + user + "\\base\\demos", File.ReadAllText(Path.Combine(folder, "games", "etqw.uvgame")));
+            }
+        }
+
+        internal static void QuakeWarsSettings()
+        {
+            string user = Environment.GetCommandLineArgs()[3];
+            Directory.CreateDirectory(Path.Combine(user, "base", "demos"));
+            ConfigureQuakeWars(GameFolder("etqw.exe", "base"), user);
+            MainFrame frame = Start();
+            frame.programSettingsToolStripMenuItem.PerformClick();
+            Application.OpenForms.OfType<SettingsFrame>().Single().btnOk.PerformClick();
+            frame.quitToolStripMenuItem.PerformClick();
         }
     }
 }

@@ -1620,9 +1620,10 @@ namespace MediaManager.Core
             {
                 m_settingsFrame.lblQwDemoDir.ForeColor = System.Drawing.Color.Green;
 
-                if (game.GameDemoDirectory.Length > 30)
+                qwHackPath = game.GameDemoDirectory.Replace("\\base\\demos", "");
+                if (qwHackPath.Length > 30)
                 {
-                    m_settingsFrame.lblQwDemoDir.Text = game.GameDemoDirectory.Replace("\\base\\demos","").Substring(0,30) + "...";
+                    m_settingsFrame.lblQwDemoDir.Text = qwHackPath.Substring(0,30) + "...";
                 }
                 else
                 {
@@ -1707,7 +1708,7 @@ namespace MediaManager.Core
 
             if (game.Current.Equals("etqw"))
             {
-                game.GameDemoDirectory = m_settingsFrame.lblQwDemoDir.Text + "\\base\\demos";
+                game.GameDemoDirectory = qwHackPath + "\\base\\demos";
             }
             else
             {
