@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 using static MediaManager.Tests.ProgramProcess;
@@ -97,7 +98,8 @@ namespace MediaManager.Tests
         [Fact]
         public void Rename_renames_the_file_and_refuses_an_existing_name()
         {
-            Run(nameof(Rename));
+            string folder = Run(nameof(Rename));
+            Assert.Single(Regex.Matches(File.ReadAllText(Path.Combine(folder, "core", "database.xml")), "<FullPath>\\\\best.dm_68</FullPath>"));
         }
 
         internal static void Rename()
@@ -105,10 +107,15 @@ namespace MediaManager.Tests
             MainFrame frame = StartWithDemos(null, "a.dm_68", "b.dm_68");
             string demos = Path.Combine(Folder, "game", "baseq3", "demos");
             SelectDemo(frame, "a");
+            frame.btnSaveDemo.PerformClick();
             frame.chkDemoInfos_rename.Checked = true;
             frame.txt_DemoInfosName.Text = "best";
             frame.btnSaveDemo.PerformClick();
             Assert.Equal(new[] { "b.dm_68", "best.dm_68" }, Directory.GetFiles(demos).Select(Path.GetFileName).OrderBy(n => n));
+            frame.tabDemoInfoControl.SelectedIndex = 1;
+            frame.chkAdvSearchAll.Checked = true;
+            frame.btnAdvSearch.PerformClick();
+            Assert.Equal(new[] { "\\best.dm_68" }, frame.lstBoxResults.Items.Cast<string>());
 
             SelectDemo(frame, "b");
             frame.chkDemoInfos_rename.Checked = true;
@@ -116,6 +123,7 @@ namespace MediaManager.Tests
             frame.btnSaveDemo.PerformClick();
             Assert.Equal("This File already exists", frame.toolStripStatusLabel.Text);
             Assert.True(File.Exists(Path.Combine(demos, "b.dm_68")));
+            frame.quitToolStripMenuItem.PerformClick();
         }
 
         [Fact]

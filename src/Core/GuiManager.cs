@@ -1251,6 +1251,7 @@ namespace MediaManager.Core
                     if (!File.Exists(game.GameDemoDirectory + temp +  "\\" + m_frame.txt_DemoInfosName.Text))
                     {
                         File.Move(game.GameDemoDirectory + currentDemo.DemoFullPath, game.GameDemoDirectory + temp + "\\" + m_frame.txt_DemoInfosName.Text);
+                        demoList.Remove(currentDemo.DemoFullPath);
                         currentDemo.DemoName = m_frame.txt_DemoInfosName.Text;
                         currentDemo.DemoFullPath = currentDemo.DemoFullPath.Replace(oldName, m_frame.txt_DemoInfosName.Text);
 
