@@ -91,6 +91,7 @@ namespace MediaManager.Tests
             frame.importToolStripMenuItem.PerformClick();
             Pump(20000, () => Answered.Count == 2);
             Assert.True(File.Exists(Path.Combine(Folder, "game", "baseq3", "demos", "new.dm_68")));
+            Assert.True(File.Exists(Path.Combine(Folder, "backup.zip")), "the user's backup is kept");
             SelectDemo(frame, "new");
             Assert.Equal("imported", frame.txtFragInfo.Text);
             frame.quitToolStripMenuItem.PerformClick();

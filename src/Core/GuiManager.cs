@@ -350,7 +350,7 @@ namespace MediaManager.Core
                 {
                     m_importFrame.lblStatus.Invoke(new UpdateImport(updateImportMessage), "Moving files to workspace");
                 }
-                File.Move(importDir, m_config.ProgramAppPath + "\\import\\backup.zip");
+                File.Copy(importDir, m_config.ProgramAppPath + "\\import\\backup.zip");
                 Directory.SetCurrentDirectory(m_config.ProgramAppPath + "\\import");
 
 
