@@ -25,7 +25,8 @@ namespace MediaManager.Tests
         [Fact]
         public void Browse_lists_the_demos_of_a_folder()
         {
-            Run(nameof(Browse));
+            string folder = Run(nameof(Browse));
+            Assert.Contains("<DemoName>a.dm_68</DemoName>", File.ReadAllText(Path.Combine(folder, "core", "database.xml")));
         }
 
         internal static void Browse()
@@ -39,6 +40,7 @@ namespace MediaManager.Tests
             Assert.Equal("2 Demos found", frame.toolStripDemoCount.Text);
             frame.tvFolders.SelectedNode = frame.tvFolders.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "old");
             Assert.Equal("third 3 Rocket", rows());
+            frame.quitToolStripMenuItem.PerformClick();
         }
 
         [Fact]

@@ -215,7 +215,7 @@ namespace MediaManager.Core
             {
                 FileInfo fi = new FileInfo(m_config.ProgramAppPath + @"\core\database.xml");
                 // CreateText truncates the database, so if writing fails partway the file is left
-                // incomplete and the error is swallowed.
+                // incomplete; the error is shown to the user.
                 wout = fi.CreateText();
 
                 wout.Write("<DemoList>");
@@ -226,11 +226,17 @@ namespace MediaManager.Core
                 }
 
                 wout.Write("</DemoList>");
-
-                wout.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (wout != null)
+                {
+                    wout.Close();
+                }
             }
         }
 
@@ -298,9 +304,7 @@ namespace MediaManager.Core
             {
                 if (item.Name.Equals("DemoName"))
                 {
-                    // Both DemoName and GameMod are written to DemoMod; whichever element comes
-                    // later in the node wins.
-                    demo.DemoMod = item.InnerText;
+                    demo.DemoName = item.InnerText;
                 }
                 else if (item.Name.Equals("Watched"))
                 {
