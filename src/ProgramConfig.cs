@@ -56,10 +56,12 @@ namespace MediaManager
         {
 
             StringBuilder sb = null;
+            // The file read stays the one ReadAll began with, though the IniPath it holds may differ.
+            string file = IniPath;
             foreach (Properties prop in Enum.GetValues(typeof(Properties)))
             {
                 sb = new StringBuilder(DEFAULT_CAPACITY);
-                ReadProfile(SECTION, prop.ToString().ToLower(), string.Empty, sb, sb.Capacity, IniPath);
+                ReadProfile(SECTION, prop.ToString().ToLower(), string.Empty, sb, sb.Capacity, file);
                 fIniSet(prop, sb.ToString());
             }
         }

@@ -30,7 +30,9 @@ namespace MediaManager.Tests
         {
             string folder = Run(nameof(ChooseGameAndQuit));
             Assert.Contains("game=q3", File.ReadAllText(Path.Combine(folder, "core", "settings.ini")));
-            Run(nameof(StartWithChosenGame), folder, "http_proxy=http://127.0.0.1:9");
+            // The program folder is moved: the settings file names its old place.
+            Directory.Move(folder, folder + "-moved");
+            Run(nameof(StartWithChosenGame), folder + "-moved", "http_proxy=http://127.0.0.1:9");
         }
 
         internal static void ChooseGameAndQuit()
