@@ -153,7 +153,6 @@ namespace MediaManager
                 
                
             }
-            catch { }
             finally
             {
                 if (_SaveFileStream != null)

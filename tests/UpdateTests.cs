@@ -119,10 +119,15 @@ namespace MediaManager.Tests
             Publish("9.9");
             string zipped = Directory.CreateDirectory(Path.Combine(Folder, "zipped")).FullName;
             File.WriteAllText(Path.Combine(zipped, "newfile.txt"), "new");
-            new FastZip().CreateZip(Path.Combine(Environment.GetCommandLineArgs()[3], "MediaManager", "update.zip"), zipped, true, null);
             Directory.CreateDirectory(Path.Combine(Folder, "games"));
             MainFrame frame = Start();
             Update update = OpenUpdateWindow(frame);
+            // The zip is not served yet: the failed download is reported, and nothing is unpacked.
+            update.btnSearchUpdate.PerformClick();
+            Answer("OK");
+            update.btnDoUpdate.PerformClick();
+            Assert.Equal(Folder, Directory.GetCurrentDirectory());
+            new FastZip().CreateZip(Path.Combine(Environment.GetCommandLineArgs()[3], "MediaManager", "update.zip"), zipped, true, null);
             update.btnSearchUpdate.PerformClick();
             Answer("No");
             update.btnDoUpdate.PerformClick();
