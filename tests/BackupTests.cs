@@ -29,7 +29,8 @@ namespace MediaManager.Tests
 
         internal static void ExportListJob()
         {
-            ConfigureQuake3(GameFolder("quake3.exe", "baseq3", "a.dm_68", "b.dm_68", "c.dm_68"));
+            // b's description is longer than the path column's 30 characters, its path is not.
+            ConfigureQuake3(GameFolder("quake3.exe", "baseq3", "a.dm_68", "b.dm_68", "c.dm_68"), "<Demo><FullPath>\\b.dm_68</FullPath><GameMod>baseq3</GameMod><FragInfo>a description of more than thirty characters</FragInfo></Demo>");
             MainFrame frame = Start();
             AddToExportList(frame, "a", "b", "c");
             Assert.Equal("3 Backup Demos found", frame.toolStripBackupDemoCount.Text);

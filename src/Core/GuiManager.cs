@@ -463,6 +463,7 @@ namespace MediaManager.Core
                     Demo d = backupList[key];
                     
                     lvwItem = new ListViewItem(new[] { "", d.DemoName, "", "", "", "" }, -1);
+                    lvwItem.Name = key;
                     lvwItem.StateImageIndex = 2;
                     if (d != null)
                     {
@@ -472,7 +473,7 @@ namespace MediaManager.Core
                         lvwItem.SubItems[2].Text = Convert.ToString(d.FragCount);
                         lvwItem.SubItems[3].Text = d.FragType;
                         lvwItem.SubItems[4].Text = d.MapName;
-                        int length = d.FragInfo.Length;
+                        int length = d.DemoFullPath.Length;
                         string temp = d.DemoFullPath;
                         if (length > 30)
                         {
@@ -742,9 +743,9 @@ namespace MediaManager.Core
                     {
                         d = new Demo();
                     }
-                    d.DemoFullPath = m_frame.txtDemoListPath.Text + "\\" + lvwItem.SubItems[1].Text;
+                    d.DemoFullPath = lvwItem.Name;
                     d.DemoMod = this.game.GameMod;
-                    d.DemoName = lvwItem.SubItems[1].Text + this.game.Config.Extension;
+                    d.DemoName = lvwItem.SubItems[1].Text;
                     backupList.Remove(d.DemoFullPath);
                     m_exportFrame.demoListView.Items.Remove(lvwItem);
                 }
