@@ -30,6 +30,7 @@ namespace MediaManager.Tests
             string folder = Run(nameof(ChooseSettings));
             Run(nameof(SettingsKept), folder);
             Assert.Equal(new[] { "+set", "fs_game", "baseq3" }, Played(folder).Skip(1).Take(3));
+            Assert.Contains("path=" + Path.Combine(folder, "game"), File.ReadAllLines(Path.Combine(folder, "games", "q3.uvgame")));
         }
 
         internal static void ChooseSettings()
@@ -69,8 +70,15 @@ namespace MediaManager.Tests
             Assert.Equal("Quake 3", settings.cmbGames.Text);
             Assert.Equal("baseq3", settings.cmbModList.Text);
             Assert.Equal(new[] { "Rail\r\nRocket", "q3dm6", "+exec my.cfg" }, new[] { settings.txtAddFragTypes.Text, settings.txtMapName.Text, settings.txtAddStartCmd.Text });
+            // Another game folder found, then the window closed unsaved: the choice is dropped.
+            string other = Directory.CreateDirectory(Path.Combine(Folder, "other")).FullName;
+            File.WriteAllText(Path.Combine(other, "quake3.exe"), "");
+            Answer(Path.Combine(other, "quake3.exe"));
+            settings.btnSearch.PerformClick();
+            settings.Close();
             SelectDemo(frame, "a");
             frame.btnPlayDemo.PerformClick();
+            frame.quitToolStripMenuItem.PerformClick();
         }
 
         [Fact]

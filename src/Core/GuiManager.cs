@@ -1690,6 +1690,7 @@ namespace MediaManager.Core
         private void settingsClose(object sender, FormClosingEventArgs e)
         {
             game = gameCopy;
+            g_config = game == null ? null : game.Config;
             demoListPermissions();
         }
 
