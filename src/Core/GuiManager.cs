@@ -60,6 +60,7 @@ namespace MediaManager.Core
                 m_frame.Manager = this;
 
                 m_config = m_manager.Config;
+                debug = new Debug(m_config.ProgramAppPath + "\\core\\debug.txt");
                 m_frame.Text = m_config.ProgramTitle ;
                 handleEvents();
                 loadConfigs();
@@ -71,8 +72,6 @@ namespace MediaManager.Core
                     return;
                 }
               
-                debug = new Debug(m_config.ProgramAppPath + "\\core\\debug.txt");
-
                 demoListPermissions();
                 populateTreeList();
                 demoList = new DemoList();

@@ -12,14 +12,14 @@ namespace MediaManager.Core
             if (typeof(ToolStripStatusLabel) == target.GetType())
             {
                 ((ToolStripStatusLabel)target).Text = message;
-                ((ToolStripStatusLabel)target).ForeColor = Color.Red;
+                if (error) ((ToolStripStatusLabel)target).ForeColor = Color.Red;
                 return;
             }
 
             if (typeof(Label) == target.GetType())
             {
                 ((Label)target).Text = message;
-                ((Label)target).ForeColor = Color.Red;
+                if (error) ((Label)target).ForeColor = Color.Red;
             }
         }
 
