@@ -11,30 +11,30 @@ namespace MediaManager
     {
         private static readonly int DEF_PACKET_LENGTH = 2048;
 
-        private int intV = 0;
-        private bool avi = false;
+        private int intVersion = 0;
+        private bool available = false;
 
         FileStream _SaveFileStream;
         HttpWebResponse _Response;
         HttpWebRequest _Request;
 
         private string dlUrl = string.Empty;
-        private string pubV = string.Empty;
+        private string pubVersion = string.Empty;
 
-        MediaManager.GUI.Update u;
+        MediaManager.GUI.Update updateFrame;
 
-        public WebUpdate(MediaManager.GUI.Update _u, int mod)
+        public WebUpdate(MediaManager.GUI.Update updateFrame, int mode)
         {
-            u = _u;
-            if (mod == 0)
+            this.updateFrame = updateFrame;
+            if (mode == 0)
             {
-                doUpdate_short();
+                readVersion();
                 return;
             }
-            doUpdate();            
+            readUpdate();            
         }
 
-        private void doUpdate_short()
+        private void readVersion()
         {
             XmlDocument doc = new XmlDocument();
             XmlReaderSettings settings = new XmlReaderSettings();
@@ -50,13 +50,13 @@ namespace MediaManager
                 {
                     if (node.Name.Equals("MediaManager"))
                     {
-                        foreach (XmlNode nix in node.ChildNodes)
+                        foreach (XmlNode release in node.ChildNodes)
                         {
-                            foreach (XmlNode any in nix.ChildNodes)
+                            foreach (XmlNode item in release.ChildNodes)
                             {
-                                if (any.Name.Equals("PubVersion"))
+                                if (item.Name.Equals("PubVersion"))
                                 {
-                                    pubV = any.InnerText;
+                                    pubVersion = item.InnerText;
                                     
                                 }
                             }
@@ -70,7 +70,7 @@ namespace MediaManager
                 MessageBox.Show(ex.Message);
             }
         }
-        private void doUpdate()
+        private void readUpdate()
         {
             XmlDocument doc = new XmlDocument();
             XmlReaderSettings settings = new XmlReaderSettings();
@@ -86,30 +86,30 @@ namespace MediaManager
                 {
                     if (node.Name.Equals("MediaManager"))
                     {
-                        foreach (XmlNode nix in node.ChildNodes)
+                        foreach (XmlNode release in node.ChildNodes)
                         {
-                            foreach (XmlNode any in nix.ChildNodes)
+                            foreach (XmlNode item in release.ChildNodes)
                             {
-                                if (any.Name.Equals("IntVersion"))
+                                if (item.Name.Equals("IntVersion"))
                                 {
-                                    int.TryParse(any.InnerText, out intV);
+                                    int.TryParse(item.InnerText, out intVersion);
                                 }
-                                if (any.Name.Equals("PubVersion"))
+                                if (item.Name.Equals("PubVersion"))
                                 {
-                                    pubV = any.InnerText;
-                                    u.lblUpdateCurrentVersionVal.Text = any.InnerText;
+                                    pubVersion = item.InnerText;
+                                    updateFrame.lblUpdateCurrentVersionVal.Text = item.InnerText;
                                 }
-                                if (any.Name.Equals("Dlurl"))
+                                if (item.Name.Equals("Dlurl"))
                                 {
-                                    dlUrl = any.InnerText;
+                                    dlUrl = item.InnerText;
                                 }
-                                if (any.Name.Equals("NewsItem"))
+                                if (item.Name.Equals("NewsItem"))
                                 {
-                                    u.richUpdateInfo.Text = any.InnerText;
+                                    updateFrame.richUpdateInfo.Text = item.InnerText;
                                 }
-                                if (any.Name.Equals("Available"))
+                                if (item.Name.Equals("Available"))
                                 {
-                                    avi = any.InnerText.Equals("true") ? true : false;
+                                    available = item.InnerText.Equals("true");
                                 }
                             }
                         }
@@ -133,7 +133,7 @@ namespace MediaManager
             {
                 _Request = (HttpWebRequest)WebRequest.Create(url);
 
-                _Request.AddRange((long)0);
+                _Request.AddRange(0);
 
                 _Response = (HttpWebResponse)_Request.GetResponse();
 
@@ -141,14 +141,12 @@ namespace MediaManager
 
                 _SaveFileStream = new FileStream(path, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
 
-                int _Length = (int)_Response.ContentLength;
-
                 int bytesSize = 0;
                 byte[] downBuffer = new byte[DEF_PACKET_LENGTH];
                 while ((bytesSize = _ResponseStream.Read(downBuffer, 0, downBuffer.Length)) > 0)
                 {                    
                     _SaveFileStream.Write(downBuffer, 0, bytesSize);
-                    u.updateBar.PerformStep();
+                    updateFrame.updateBar.PerformStep();
                 }
                 
                
@@ -168,25 +166,25 @@ namespace MediaManager
 
         }
 
-        public bool Avi
+        public bool Available
         {
             get
             {
-                return this.avi;
+                return this.available;
             }
         }
-        public string getUrl
+        public string DownloadUrl
         {
             get 
             {
                 return dlUrl;
             }
         }
-        public string currV
+        public string CurrentVersion
         {
             get 
             {
-                return pubV;
+                return pubVersion;
             }
         }
     }

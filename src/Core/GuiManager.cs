@@ -1994,7 +1994,7 @@ namespace MediaManager.Core
                     this.m_updateFrame.lblUpdateStatus.Text = "The MovieMaker is up to date. An update is not needed!";
                     this.m_updateFrame.lblUpdateStatus.ForeColor = System.Drawing.Color.Green;
                 }
-                this.m_updateFrame.btnDoUpdate.Enabled = this.wUpdate.Avi;
+                this.m_updateFrame.btnDoUpdate.Enabled = this.wUpdate.Available;
             }catch(Exception exc)
             {
                 MessageBox.Show(null, "An error ocurred while trying to check for updates. Please make sure your Firewall doesen't block the Program and you have a working Internet Connection. Disabling automatic updates for now! This is what the server reported back!\n" + exc.Message.Replace("update-host.example", "***"), "Update Error!");
@@ -2029,7 +2029,7 @@ namespace MediaManager.Core
                 this.m_updateFrame.lblUpdating.Visible = true;
                 System.IO.Directory.CreateDirectory("update");
 
-                this.wUpdate.DownloadFile(this.wUpdate.getUrl, "update\\update.zip");
+                this.wUpdate.DownloadFile(this.wUpdate.DownloadUrl, "update\\update.zip");
 
                 this.m_updateFrame.updateBar.Visible = false;
                 this.m_updateFrame.lblUpdating.Visible = false;
@@ -2077,7 +2077,7 @@ namespace MediaManager.Core
             try
             {
                 WebUpdate wup = new WebUpdate(this.m_updateFrame, 0);
-                if (!this.m_manager.Version.Equals(wup.currV))
+                if (!this.m_manager.Version.Equals(wup.CurrentVersion))
                 {
                     DialogResult d = MessageBox.Show("There is an update available. You can download it in  the Update Tab. Do you want to update now?", "Update available", MessageBoxButtons.YesNo);
                     if (d == DialogResult.Yes)
