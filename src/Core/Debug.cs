@@ -4,14 +4,14 @@ namespace MediaManager.Core
 {
     public class Debug
     {
-        private StreamWriter tex;
-        private FileInfo t;
+        private StreamWriter writer;
+        private FileInfo logFile;
         public Debug(string file)
         {
             
-            t = new FileInfo(file);
-            tex = t.CreateText();
-            tex.Close();
+            logFile = new FileInfo(file);
+            writer = logFile.CreateText();
+            writer.Close();
         }
 
         /// <summary>
@@ -20,9 +20,9 @@ namespace MediaManager.Core
         /// <param name="msg">The Msg you want to write.</param>
         public void write(string msg)
         {
-            tex = t.AppendText();
-            tex.Write(msg);
-            tex.Close();
+            writer = logFile.AppendText();
+            writer.Write(msg);
+            writer.Close();
         }
     }
 }
