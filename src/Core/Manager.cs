@@ -367,11 +367,10 @@ namespace MediaManager.Core
         /// <param name="wout">stream writer</param>
         private void demo2XmlNode(Demo value, StreamWriter wout)
         {
-            System.IO.StreamWriter str = wout;
                 // Text fields pass through SecurityElement.Escape so markup characters stay valid
                 // XML; booleans and integers are written raw, and bools print as "True"/"False",
                 // which Boolean.Parse reads back.
-                str.Write("<Demo>" +
+                wout.Write("<Demo>" +
                     "<FullPath>" + SecurityElement.Escape(value.DemoFullPath) + "</FullPath>" +
                 "<DemoName>" + SecurityElement.Escape(value.DemoName) + "</DemoName>" +
                 "<GameMod>" + SecurityElement.Escape(value.DemoMod) + "</GameMod>" +

@@ -13,7 +13,7 @@ namespace MediaManager.Games
         {
             // The given config is used directly and then changed, so the caller sees these Cod2
             // defaults on its own object.
-            m_config                = config        as GameConfig;                
+            m_config                = config;                
             m_config.DemoDirCopy    = @"\demos";            
             m_config.Extension      = ".dm_1";
             // GameBinary writes into m_config, so it has to come after m_config is assigned above.
