@@ -62,7 +62,7 @@ namespace MediaManager
             {
                 sb = new StringBuilder(DEFAULT_CAPACITY);
                 ReadProfile(SECTION, prop.ToString().ToLower(), string.Empty, sb, sb.Capacity, file);
-                fIniSet(prop, sb.ToString());
+                setIniValue(prop, sb.ToString());
             }
         }
 
@@ -73,11 +73,11 @@ namespace MediaManager
         {
             foreach (Properties prop in Enum.GetValues(typeof(Properties)))
             {
-                WriteProfile(SECTION, prop.ToString().ToLower(), fIniGet(prop), IniPath);
+                WriteProfile(SECTION, prop.ToString().ToLower(), getIniValue(prop), IniPath);
             }
         }
 
-        private string fIniGet(Properties prop)
+        private string getIniValue(Properties prop)
         {
             string buffer = string.Empty;
             switch (prop)
@@ -111,7 +111,7 @@ namespace MediaManager
             return buffer;
         }
 
-        private void fIniSet(Properties prop, string value)
+        private void setIniValue(Properties prop, string value)
         {
             switch (prop)
             {
@@ -147,7 +147,7 @@ namespace MediaManager
             }
         }
 
-        private int fGetInt(string stringValue)
+        private int getInt(string stringValue)
         {
             int tmp = 0;
             int.TryParse(stringValue, out tmp);

@@ -66,7 +66,7 @@ namespace MediaManager.Games
             {
                 sb = new StringBuilder(DEFAULT_CAPACITY);
                 ReadProfile(SECTION, prop.ToString().ToLower(), string.Empty, sb, sb.Capacity, iniPath);
-                fIniSet(prop, sb.ToString());
+                setIniValue(prop, sb.ToString());
             }
         }
 
@@ -77,11 +77,11 @@ namespace MediaManager.Games
         {
             foreach (Properties prop in Enum.GetValues(typeof(Properties)))
             {
-                WriteProfile(SECTION, prop.ToString().ToLower(), fIniGet(prop), iniPath);
+                WriteProfile(SECTION, prop.ToString().ToLower(), getIniValue(prop), iniPath);
             }
         }
 
-        private string fIniGet(Properties prop)
+        private string getIniValue(Properties prop)
         {
             switch (prop)
             {
@@ -94,7 +94,7 @@ namespace MediaManager.Games
             }
         }
 
-        private void fIniSet(Properties prop, string value)
+        private void setIniValue(Properties prop, string value)
         {
             switch (prop)
             {
