@@ -18,7 +18,7 @@ namespace MediaManager.Core
         private MainFrame m_frame;
         private SettingsFrame m_settingsFrame;
         private ProgramConfig m_config;
-        private GameConfig g_config;
+        private GameConfig m_gameConfig;
         private Game game;
         private Game gameCopy;
         private Demo currentDemo;
@@ -29,12 +29,12 @@ namespace MediaManager.Core
         private ListViewColumnSorter lvwColumnSorter;
 
         private ExportList m_exportFrame;
-        private string exPath = "";
-        private string path = "";
+        private string exportPath = "";
+        private string demoPath = "";
         private string finalExportDir = "";
-        private string finalExportDir2 = "";
+        private string exportTargetDir = "";
         private Thread m_WorkerThread;
-        private string importDir = "";
+        private string importFile = "";
 
         private Import m_importFrame;
 
@@ -42,7 +42,7 @@ namespace MediaManager.Core
 
         private WebUpdate wUpdate;
 
-        private string qwHackPath = "";
+        private string qwUserPath = "";
 
         private Debug debug;
 
@@ -307,7 +307,7 @@ namespace MediaManager.Core
 
                 if (importDialog.ShowDialog() == DialogResult.OK)
                 {
-                    importDir = importDialog.FileName;
+                    importFile = importDialog.FileName;
                 }
                 else
                 {
@@ -349,7 +349,7 @@ namespace MediaManager.Core
                 {
                     m_importFrame.lblStatus.Invoke(new UpdateImport(updateImportMessage), "Moving files to workspace");
                 }
-                File.Copy(importDir, m_config.ProgramAppPath + "\\import\\backup.zip");
+                File.Copy(importFile, m_config.ProgramAppPath + "\\import\\backup.zip");
                 Directory.SetCurrentDirectory(m_config.ProgramAppPath + "\\import");
 
 
@@ -453,9 +453,9 @@ namespace MediaManager.Core
                 {
                     m_exportFrame.btnExport.Enabled = false;
                 }
-                m_exportFrame.removeFromExportListToolStripMenuItem.Click += new EventHandler(removeFromExportListE);
+                m_exportFrame.removeFromExportListToolStripMenuItem.Click += new EventHandler(removeFromExportFrame);
                 m_exportFrame.btnExport.Click += new EventHandler(startExport);
-                m_exportFrame.btnAbort.Click += new EventHandler(cancleExport);
+                m_exportFrame.btnAbort.Click += new EventHandler(cancelExport);
                 ListViewItem lvwItem;
                 foreach (string key in backupList.Keys)
                 {
@@ -496,14 +496,14 @@ namespace MediaManager.Core
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void cancleExport(object sender,EventArgs e)
+        private void cancelExport(object sender,EventArgs e)
         {
             try
             {
                 m_WorkerThread.Abort();
-                if (File.Exists(this.finalExportDir2))
+                if (File.Exists(this.exportTargetDir))
                 {
-                    File.Delete(finalExportDir2);
+                    File.Delete(exportTargetDir);
                 }
                 if (Directory.Exists(this.finalExportDir))
                 {
@@ -512,7 +512,7 @@ namespace MediaManager.Core
                 m_exportFrame.btnExport.Enabled = true;
             }catch(Exception exc)
             {
-                string appendText = "[" + DateTime.Now.ToString() + "] ErrorCode -> 13" + "\r\n" + "Class: GuiManager" + "\r\n" + "Method: cancleExport" + "\r\n" + "Error Message:" + "\r\n" + exc.Message + "\r\n" + "--------------------------------" + "\r\n" + "\r\n";
+                string appendText = "[" + DateTime.Now.ToString() + "] ErrorCode -> 13" + "\r\n" + "Class: GuiManager" + "\r\n" + "Method: cancelExport" + "\r\n" + "Error Message:" + "\r\n" + exc.Message + "\r\n" + "--------------------------------" + "\r\n" + "\r\n";
                 debug.write(appendText);
             }
             setMessage("Demo export cancled");
@@ -562,7 +562,7 @@ namespace MediaManager.Core
         {
             try
             {
-                finalExportDir2 = finalExportDir;
+                exportTargetDir = finalExportDir;
                 finalExportDir += "\\backup\\"; // for later zipping procress
                 
                 if (!Directory.Exists(finalExportDir))
@@ -572,15 +572,15 @@ namespace MediaManager.Core
 
                 foreach (string key in backupList.Keys)
                 {
-                    path = game.GameDemoDirectory + backupList[key].DemoFullPath;
-                    exPath = finalExportDir + backupList[key].DemoFullPath;
+                    demoPath = game.GameDemoDirectory + backupList[key].DemoFullPath;
+                    exportPath = finalExportDir + backupList[key].DemoFullPath;
                     try
                     {
-                        if (!Directory.Exists(Path.GetDirectoryName(exPath)))
+                        if (!Directory.Exists(Path.GetDirectoryName(exportPath)))
                         {
-                            Directory.CreateDirectory(Path.GetDirectoryName(exPath));
+                            Directory.CreateDirectory(Path.GetDirectoryName(exportPath));
                         }
-                        File.Copy(path, exPath);
+                        File.Copy(demoPath, exportPath);
                         if (m_exportFrame.lblStatus.InvokeRequired)
                         {
                             m_exportFrame.lblStatus.Invoke(new UpdateExport(updateExportMessage), "Demo File: " + backupList[key].DemoName);
@@ -595,12 +595,12 @@ namespace MediaManager.Core
                 #region XML Backup
                 try
                 {
-                    StreamWriter xS = null;
+                    StreamWriter databaseWriter = null;
                     // Create the file.
                     FileInfo fi = new FileInfo(finalExportDir + "\\database.xml");
-                    xS = fi.CreateText();
+                    databaseWriter = fi.CreateText();
 
-                    m_manager.exportDemoList2(backupList, xS, m_config.Game);
+                    m_manager.exportDemoList2(backupList, databaseWriter, m_config.Game);
 
                     if (m_exportFrame.lblStatus.InvokeRequired)
                     {
@@ -615,14 +615,14 @@ namespace MediaManager.Core
 
 
                 #region Sharp Zip
-                FastZip fz = new FastZip();
+                FastZip fastZip = new FastZip();
                 try
                 {
                     if (m_exportFrame.lblStatus.InvokeRequired)
                     {
                         m_exportFrame.lblStatus.Invoke(new UpdateExport(updateExportMessage), "Zipping the Backup");
                     }
-                    fz.CreateZip(finalExportDir2 + "\\backup.zip", finalExportDir, true, null);
+                    fastZip.CreateZip(exportTargetDir + "\\backup.zip", finalExportDir, true, null);
                 }
                 catch
                 {
@@ -723,7 +723,7 @@ namespace MediaManager.Core
             }
         }
 
-        private void removeFromExportListE(object sender,EventArgs e)
+        private void removeFromExportFrame(object sender,EventArgs e)
         {
             try
             {
@@ -761,7 +761,7 @@ namespace MediaManager.Core
                 setMessage("Demo removed from the Backup List");
             }catch(Exception exc)
             {
-                string appendText = "[" + DateTime.Now.ToString() + "] ErrorCode -> 18" + "\r\n" + "Class: GuiManager" + "\r\n" + "Method: removeFromExportListE" + "\r\n" + "Error Message:" + "\r\n" + exc.Message + "\r\n" + "--------------------------------" + "\r\n" + "\r\n";
+                string appendText = "[" + DateTime.Now.ToString() + "] ErrorCode -> 18" + "\r\n" + "Class: GuiManager" + "\r\n" + "Method: removeFromExportFrame" + "\r\n" + "Error Message:" + "\r\n" + exc.Message + "\r\n" + "--------------------------------" + "\r\n" + "\r\n";
                 debug.write(appendText);
             }
         }
@@ -852,12 +852,12 @@ namespace MediaManager.Core
                 quakeCommandLine = quakeCommandLine.Replace("\\", "/");
 
 
-                System.Diagnostics.Process QuakeWarsProcess = new System.Diagnostics.Process();
-                QuakeWarsProcess.StartInfo.Arguments = quakeCommandLine; 
-                QuakeWarsProcess.StartInfo.FileName = game.GameBinaryPath;
-                QuakeWarsProcess.StartInfo.UseShellExecute = false;
-                QuakeWarsProcess.StartInfo.WorkingDirectory = game.GamePath;
-                QuakeWarsProcess.Start();
+                System.Diagnostics.Process gameProcess = new System.Diagnostics.Process();
+                gameProcess.StartInfo.Arguments = quakeCommandLine; 
+                gameProcess.StartInfo.FileName = game.GameBinaryPath;
+                gameProcess.StartInfo.UseShellExecute = false;
+                gameProcess.StartInfo.WorkingDirectory = game.GamePath;
+                gameProcess.Start();
                 setMessage("Launching the Demo");
             }catch(Exception exc)
             {
@@ -916,13 +916,13 @@ namespace MediaManager.Core
 
                 string fileExt;
                 fileExt = "*" + this.game.Config.Extension;
-                string[] Demos = System.IO.Directory.GetFiles(path, fileExt);
+                string[] demoFiles = System.IO.Directory.GetFiles(path, fileExt);
 
-                foreach (string Demo in Demos)
+                foreach (string demoFile in demoFiles)
                 {
-                    lvwItem = new ListViewItem(new[] { "", System.IO.Path.GetFileNameWithoutExtension(Demo), "0", "", "", "" }, -1);
+                    lvwItem = new ListViewItem(new[] { "", System.IO.Path.GetFileNameWithoutExtension(demoFile), "0", "", "", "" }, -1);
                     lvwItem.StateImageIndex = 2;
-                    var demo = this.m_manager.searchDemo(this.demoList, Demo.Replace("/", "\\").Replace(this.game.GameDemoDirectory.Replace("/", "\\"), ""));
+                    var demo = this.m_manager.searchDemo(this.demoList, demoFile.Replace("/", "\\").Replace(this.game.GameDemoDirectory.Replace("/", "\\"), ""));
                     if (demo != null)
                     {
                         if (demo.Marked)
@@ -969,7 +969,7 @@ namespace MediaManager.Core
         private void fillDemoInfoPanel(Demo value)
         {
             string temp;
-            string[] fragType;
+            string[] entries;
             try
             {
                 m_frame.tabDemoInfoControl.SelectedTab = m_frame.tabDemoInfo;
@@ -1018,22 +1018,22 @@ namespace MediaManager.Core
 
                 temp = this.game.FragTypes.Replace("\n", "%").Replace("\r", "");
 
-                fragType = temp.Split(new[] { '%' });
+                entries = temp.Split(new[] { '%' });
 
                 m_frame.cmbFragType.Items.Clear();
-                foreach (string frag in fragType)
+                foreach (string entry in entries)
                 {
-                    m_frame.cmbFragType.Items.Add(frag);
+                    m_frame.cmbFragType.Items.Add(entry);
                 }
                 m_frame.cmbFragType.SelectedItem = value.FragType;
 
                 temp = this.game.MapName.Replace("\n", "%").Replace("\r", "");
 
-                fragType = temp.Split(new[] { '%' });
+                entries = temp.Split(new[] { '%' });
                 m_frame.cmbMapName.Items.Clear();
-                foreach (string frag in fragType)
+                foreach (string entry in entries)
                 {
-                    m_frame.cmbMapName.Items.Add(frag);
+                    m_frame.cmbMapName.Items.Add(entry);
                 }
                 m_frame.cmbMapName.SelectedItem = value.MapName;
 
@@ -1139,31 +1139,31 @@ namespace MediaManager.Core
             {
                 return;
             }
-            g_config = new GameConfig(m_config.Game);
+            m_gameConfig = new GameConfig(m_config.Game);
 
             switch (m_config.Game)
             {
                 case "et":
-                    game = new WolfET(g_config); break;
+                    game = new WolfET(m_gameConfig); break;
                 case "rtcw":
-                    game = new Rtcw(g_config); break;
+                    game = new Rtcw(m_gameConfig); break;
                 case "etqw":
-                    game = new Etqw(g_config); break;
+                    game = new Etqw(m_gameConfig); break;
                 case "q3":
-                    game = new Q3(g_config); break;
+                    game = new Q3(m_gameConfig); break;
                 case "q4":
-                    game = new Q4(g_config); break;
+                    game = new Q4(m_gameConfig); break;
                 case "cod2":
-                    game = new Cod2(g_config); break;
+                    game = new Cod2(m_gameConfig); break;
                 case "cod":
-                    game = new Cod(g_config); break;
+                    game = new Cod(m_gameConfig); break;
                 case "wsw":
-                    game = new Wsw(g_config); break;
+                    game = new Wsw(m_gameConfig); break;
                 default:
                     break;
             }
 
-            g_config.ReadAll();
+            m_gameConfig.ReadAll();
         }
         #endregion
 
@@ -1241,16 +1241,15 @@ namespace MediaManager.Core
                 if (m_frame.chkDemoInfos_rename.Checked)
                 {
                     string oldName = currentDemo.DemoName;
-                    string temp = "";
-                    temp = Path.GetDirectoryName(currentDemo.DemoFullPath);
+                    string folder = Path.GetDirectoryName(currentDemo.DemoFullPath);
               
                     if (!m_frame.txt_DemoInfosName.Text.EndsWith(game.Config.Extension))
                     {
                         m_frame.txt_DemoInfosName.Text = m_frame.txt_DemoInfosName.Text + game.Config.Extension;
                     }
-                    if (!File.Exists(game.GameDemoDirectory + temp +  "\\" + m_frame.txt_DemoInfosName.Text))
+                    if (!File.Exists(game.GameDemoDirectory + folder +  "\\" + m_frame.txt_DemoInfosName.Text))
                     {
-                        File.Move(game.GameDemoDirectory + currentDemo.DemoFullPath, game.GameDemoDirectory + temp + "\\" + m_frame.txt_DemoInfosName.Text);
+                        File.Move(game.GameDemoDirectory + currentDemo.DemoFullPath, game.GameDemoDirectory + folder + "\\" + m_frame.txt_DemoInfosName.Text);
                         demoList.Remove(currentDemo.DemoFullPath);
                         currentDemo.DemoName = m_frame.txt_DemoInfosName.Text;
                         currentDemo.DemoFullPath = currentDemo.DemoFullPath.Replace(oldName, m_frame.txt_DemoInfosName.Text);
@@ -1482,9 +1481,9 @@ namespace MediaManager.Core
         /// <param name="e"></param>
         private void m_frame_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this.g_config != null)
+            if (this.m_gameConfig != null)
             {
-                g_config.WriteAll();
+                m_gameConfig.WriteAll();
             }
             if (demoList != null)
             {
@@ -1541,19 +1540,19 @@ namespace MediaManager.Core
         /// <param name="e"></param>
         private void searchQwDemoPath(object sender, EventArgs e)
         {
-            FolderBrowserDialog fbd = new FolderBrowserDialog();
-            fbd.Description = "Search for the Quake Wars User Path. (The value your fs_userpath cvar is set to)";
-            string temp = "";
-            if (fbd.ShowDialog() == DialogResult.OK)
+            FolderBrowserDialog folderDialog = new FolderBrowserDialog();
+            folderDialog.Description = "Search for the Quake Wars User Path. (The value your fs_userpath cvar is set to)";
+            string userPath = "";
+            if (folderDialog.ShowDialog() == DialogResult.OK)
             {
-                if (Directory.Exists(fbd.SelectedPath + "\\base\\demos"))
+                if (Directory.Exists(folderDialog.SelectedPath + "\\base\\demos"))
                 {
-                    temp = fbd.SelectedPath;
-                    game.GameDemoDirectory = temp;
-                    qwHackPath = temp;
+                    userPath = folderDialog.SelectedPath;
+                    game.GameDemoDirectory = userPath;
+                    qwUserPath = userPath;
                     m_settingsFrame.btnOk.Enabled = true;
                     m_settingsFrame.grpMod.Enabled = false;
-                    m_settingsFrame.lblQwDemoDir.Text = temp;
+                    m_settingsFrame.lblQwDemoDir.Text = userPath;
                     m_settingsFrame.txtAddStartCmd.Text = " +set fs_userpath \"" + game.GameDemoDirectory + "\"";
                 }
                 else
@@ -1621,10 +1620,10 @@ namespace MediaManager.Core
             {
                 m_settingsFrame.lblQwDemoDir.ForeColor = System.Drawing.Color.Green;
 
-                qwHackPath = game.GameDemoDirectory.Replace("\\base\\demos", "");
-                if (qwHackPath.Length > 30)
+                qwUserPath = game.GameDemoDirectory.Replace("\\base\\demos", "");
+                if (qwUserPath.Length > 30)
                 {
-                    m_settingsFrame.lblQwDemoDir.Text = qwHackPath.Substring(0,30) + "...";
+                    m_settingsFrame.lblQwDemoDir.Text = qwUserPath.Substring(0,30) + "...";
                 }
                 else
                 {
@@ -1689,7 +1688,7 @@ namespace MediaManager.Core
         private void settingsClose(object sender, FormClosingEventArgs e)
         {
             game = gameCopy;
-            g_config = game == null ? null : game.Config;
+            m_gameConfig = game == null ? null : game.Config;
             demoListPermissions();
         }
 
@@ -1710,7 +1709,7 @@ namespace MediaManager.Core
 
             if (game.Current.Equals("etqw"))
             {
-                game.GameDemoDirectory = qwHackPath + "\\base\\demos";
+                game.GameDemoDirectory = qwUserPath + "\\base\\demos";
             }
             else
             {
@@ -1797,143 +1796,143 @@ namespace MediaManager.Core
         {
             ComboBox cmb = (ComboBox)sender;
 
-            if (g_config != null)
+            if (m_gameConfig != null)
             {
-                g_config.WriteAll();
+                m_gameConfig.WriteAll();
             }
-            g_config = null;
+            m_gameConfig = null;
 
 
             if (cmb.Text.Equals("Wolfenstein - Enemy Territory"))
             {
-                g_config = new GameConfig("et");
+                m_gameConfig = new GameConfig("et");
                 if (Directory.Exists(m_config.ProgramAppPath + "\\games"))
                 {
                     if (File.Exists(m_config.ProgramAppPath + "\\games\\et.uvgame"))
                     {
-                        g_config.ReadAll();
+                        m_gameConfig.ReadAll();
                     }
                 }
                 else
                 {
                     Directory.CreateDirectory(m_config.ProgramAppPath + "\\games");
                 }
-                game = new WolfET(g_config);
+                game = new WolfET(m_gameConfig);
 
                 m_settingsFrame.grpQuakeWars.Enabled = false;
                 m_settingsFrame.grpMod.Enabled = true;
             }
             if (cmb.Text.Equals("Return to Castle Wolfenstein"))
             {
-                g_config = new GameConfig("rtcw");
+                m_gameConfig = new GameConfig("rtcw");
 
                 if (Directory.Exists(m_config.ProgramAppPath + "\\games"))
                 {
                     if (File.Exists(m_config.ProgramAppPath + "\\games\\rtcw.uvgame"))
                     {
-                        g_config.ReadAll();
+                        m_gameConfig.ReadAll();
                     }
                 }
                 else
                 {
                     Directory.CreateDirectory(m_config.ProgramAppPath + "\\games");
                 }
-                game = new Rtcw(g_config);
+                game = new Rtcw(m_gameConfig);
 
                 m_settingsFrame.grpQuakeWars.Enabled = false;
                 m_settingsFrame.grpMod.Enabled = true;
             }
             if (cmb.Text.Equals("Enemy Territory Quake Wars"))
             {
-                g_config = new GameConfig("etqw");
+                m_gameConfig = new GameConfig("etqw");
                 if (Directory.Exists(m_config.ProgramAppPath + "\\games"))
                 {
                     if (File.Exists(m_config.ProgramAppPath + "\\games\\etqw.uvgame"))
                     {
-                        g_config.ReadAll();
+                        m_gameConfig.ReadAll();
                     }
                 }
                 else
                 {
                     Directory.CreateDirectory(m_config.ProgramAppPath + "\\games");
                 }
-                game = new Etqw(g_config);
+                game = new Etqw(m_gameConfig);
 
                 m_settingsFrame.grpQuakeWars.Enabled = true;
                 m_settingsFrame.grpMod.Enabled = false;
             }
             if (cmb.Text.Equals("Quake 3"))
             {
-                g_config = new GameConfig("q3");
+                m_gameConfig = new GameConfig("q3");
                 if (Directory.Exists(m_config.ProgramAppPath + "\\games"))
                 {
                     if (File.Exists(m_config.ProgramAppPath + "\\games\\q3.uvgame"))
                     {
-                        g_config.ReadAll();
+                        m_gameConfig.ReadAll();
                     }
                 }
                 else
                 {
                     Directory.CreateDirectory(m_config.ProgramAppPath + "\\games");
                 }
-                game = new Q3(g_config);
+                game = new Q3(m_gameConfig);
 
                 m_settingsFrame.grpQuakeWars.Enabled = false;
                 m_settingsFrame.grpMod.Enabled = true;
             }
             if (cmb.Text.Equals("Quake 4"))
             {
-                g_config = new GameConfig("q4");
+                m_gameConfig = new GameConfig("q4");
                 if (Directory.Exists(m_config.ProgramAppPath + "\\games"))
                 {
                     if (File.Exists(m_config.ProgramAppPath + "\\games\\q4.uvgame"))
                     {
-                        g_config.ReadAll();
+                        m_gameConfig.ReadAll();
                     }
                 }
                 else
                 {
                     Directory.CreateDirectory(m_config.ProgramAppPath + "\\games");
                 }
-                game = new Q4(g_config);
+                game = new Q4(m_gameConfig);
 
                 m_settingsFrame.grpQuakeWars.Enabled = false;
                 m_settingsFrame.grpMod.Enabled = true;
             }
             if (cmb.Text.Equals("Call of Duty 2"))
             {
-                g_config = new GameConfig("cod2");
+                m_gameConfig = new GameConfig("cod2");
                 if (Directory.Exists(m_config.ProgramAppPath + "\\games"))
                 {
                     if (File.Exists(m_config.ProgramAppPath + "\\games\\cod2.uvgame"))
                     {
-                        g_config.ReadAll();
+                        m_gameConfig.ReadAll();
                     }
                 }
                 else
                 {
                     Directory.CreateDirectory(m_config.ProgramAppPath + "\\games");
                 }
-                game = new Cod2(g_config);
+                game = new Cod2(m_gameConfig);
 
                 m_settingsFrame.grpQuakeWars.Enabled = false;
                 m_settingsFrame.grpMod.Enabled = true;
             }
             if (cmb.Text.Equals("Call of Duty"))
             {
-                g_config = new GameConfig("cod");
+                m_gameConfig = new GameConfig("cod");
                 if (Directory.Exists(m_config.ProgramAppPath + "\\games"))
                 {
                     if (File.Exists(m_config.ProgramAppPath + "\\games\\cod.uvgame"))
                     {
-                        g_config.ReadAll();
+                        m_gameConfig.ReadAll();
                     }
                 }
                 else
                 {
                     Directory.CreateDirectory(m_config.ProgramAppPath + "\\games");
                 }
-                game = new Cod(g_config);
+                game = new Cod(m_gameConfig);
 
                 m_settingsFrame.grpQuakeWars.Enabled = false;
                 m_settingsFrame.grpMod.Enabled = true;
@@ -1941,19 +1940,19 @@ namespace MediaManager.Core
 
             if (cmb.Text.Equals("Warsow"))
             {
-                g_config = new GameConfig("wsw");
+                m_gameConfig = new GameConfig("wsw");
                 if (Directory.Exists(m_config.ProgramAppPath + "\\games"))
                 {
                     if (File.Exists(m_config.ProgramAppPath + "\\games\\wsw.uvgame"))
                     {
-                        g_config.ReadAll();
+                        m_gameConfig.ReadAll();
                     }
                 }
                 else
                 {
                     Directory.CreateDirectory(m_config.ProgramAppPath + "\\games");
                 }
-                game = new Wsw(g_config);
+                game = new Wsw(m_gameConfig);
 
                 m_settingsFrame.grpQuakeWars.Enabled = false;
                 m_settingsFrame.grpMod.Enabled = true;
@@ -2076,8 +2075,8 @@ namespace MediaManager.Core
         {
             try
             {
-                WebUpdate wup = new WebUpdate(this.m_updateFrame, 0);
-                if (!this.m_manager.Version.Equals(wup.CurrentVersion))
+                WebUpdate versionCheck = new WebUpdate(this.m_updateFrame, 0);
+                if (!this.m_manager.Version.Equals(versionCheck.CurrentVersion))
                 {
                     DialogResult d = MessageBox.Show("There is an update available. You can download it in  the Update Tab. Do you want to update now?", "Update available", MessageBoxButtons.YesNo);
                     if (d == DialogResult.Yes)
