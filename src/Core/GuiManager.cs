@@ -357,7 +357,7 @@ namespace MediaManager.Core
                 {
                     m_importFrame.lblStatus.Invoke(new UpdateImport(updateImportMessage), "Unzipping");
                 }
-                Unzip z = new Unzip(m_config.ProgramAppPath + "\\import\\backup.zip");
+                new Unzip(m_config.ProgramAppPath + "\\import\\backup.zip");
 
                 File.Delete(m_config.ProgramAppPath + "\\import\\backup.zip");
 
@@ -447,7 +447,6 @@ namespace MediaManager.Core
         {
             try
             {
-                m_exportFrame = null;
                 m_exportFrame = new ExportList();
                 if (backupList.Count < 1)
                 {
@@ -690,8 +689,6 @@ namespace MediaManager.Core
                 Demo r;
                 foreach (ListViewItem lvwItem in m_frame.demoListView.SelectedItems)
                 {
-                    d = null;
-                    r = null;
                     r = m_manager.searchDemo(demoList, m_frame.txtDemoListPath.Text + "\\" + lvwItem.SubItems[1].Text + game.Config.Extension);
                     if (r != null)
                     {
@@ -731,8 +728,6 @@ namespace MediaManager.Core
                 Demo r;
                 foreach (ListViewItem lvwItem in m_exportFrame.demoListView.SelectedItems)
                 {
-                    d = null;
-                    r = null;
                     r = m_manager.searchDemo(backupList, lvwItem.SubItems[5].Text);
                     if (r != null)
                     {
@@ -779,8 +774,6 @@ namespace MediaManager.Core
                 Demo r;
                 foreach (ListViewItem lvwItem in m_frame.demoListView.SelectedItems)
                 {
-                    d = null;
-                    r = null;
                     r = m_manager.searchDemo(demoList, m_frame.txtDemoListPath.Text + "\\" + lvwItem.SubItems[1].Text + game.Config.Extension);
                     if (r != null)
                     {
@@ -1394,7 +1387,6 @@ namespace MediaManager.Core
                     clearDemoInfoPanel();
                     currentDemo = null;
                     currentListViewItem = lvwItem;
-                    demo = null;
                     demo = m_manager.searchDemo(demoList, m_frame.txtDemoListPath.Text + "\\" + lvwItem.SubItems[1].Text + game.Config.Extension);
                     if (demo != null)
                     {
@@ -1517,9 +1509,7 @@ namespace MediaManager.Core
         /// <param name="e"></param>
         private void settingsOpen(object sender, EventArgs e)
         {
-            gameCopy = null;
             gameCopy = game;
-            m_settingsFrame = null;
             m_settingsFrame = new SettingsFrame();
             m_settingsFrame.Visible = true;
             m_settingsFrame.cmbGames.SelectedIndexChanged += new EventHandler(settingsGameChanged);
@@ -2034,7 +2024,7 @@ namespace MediaManager.Core
                 this.m_updateFrame.lblUpdating.Visible = false;
 
                 System.IO.Directory.SetCurrentDirectory("update");
-                Unzip unzip = new Unzip("update.zip");
+                new Unzip("update.zip");
 
                 System.IO.File.Delete("update.zip");
                 System.IO.Directory.SetCurrentDirectory(m_config.ProgramAppPath);
