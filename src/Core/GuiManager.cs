@@ -1629,7 +1629,7 @@ namespace MediaManager.Core
             }
         }
 
-        /// <summary>s
+        /// <summary>
         /// returns a gamename from its tag
         /// </summary>
         /// <param name="tag"></param>
