@@ -1617,7 +1617,7 @@ namespace MediaManager.Core
                 }
                 else
                 {
-                    m_settingsFrame.lblQwDemoDir.Text = game.GameDemoDirectory.Replace("\\base\\demos", "");
+                    m_settingsFrame.lblQwDemoDir.Text = qwUserPath;
                 }
                 m_settingsFrame.grpQuakeWars.Enabled = true;
                 m_settingsFrame.grpMod.Enabled = false;
