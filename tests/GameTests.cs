@@ -118,9 +118,7 @@ namespace MediaManager.Tests
         /// </summary>
         private static void ConfigureQuakeWars(string game, string user)
         {
-            Directory.CreateDirectory(Path.Combine(Folder, "core"));
-            Directory.CreateDirectory(Path.Combine(Folder, "games"));
-            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ninipath=" + Folder + "\\core\\settings.ini\ngame=etqw\n");
+            ProgramSettings("game=etqw\n");
             File.WriteAllText(Path.Combine(Folder, "games", "etqw.uvgame"), "[GameSettings]\npath=" + game + "\ndemodir=" + user + "\\base\\demos\n");
         }
 

@@ -223,14 +223,23 @@ namespace MediaManager.Tests
         }
 
         /// <summary>
+        /// Writes the program's settings file as a Quit leaves it: its path, then the given lines; with
+        /// the games folder, so the start is not a first start.
+        /// </summary>
+        public static void ProgramSettings(string lines)
+        {
+            Directory.CreateDirectory(Path.Combine(Folder, "games"));
+            Directory.CreateDirectory(Path.Combine(Folder, "core"));
+            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ninipath=" + Folder + "\\core\\settings.ini\n" + lines);
+        }
+
+        /// <summary>
         /// Configures Quake 3 with the game folder, as the settings window leaves it, so the next start
         /// shows its demos; with the demo database's Demo elements, if given.
         /// </summary>
         public static void ConfigureQuake3(string game, string demoDatabase = null)
         {
-            Directory.CreateDirectory(Path.Combine(Folder, "games"));
-            Directory.CreateDirectory(Path.Combine(Folder, "core"));
-            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ninipath=" + Folder + "\\core\\settings.ini\ngame=q3\n");
+            ProgramSettings("game=q3\n");
             if (demoDatabase != null)
             {
                 File.WriteAllText(Path.Combine(Folder, "core", "database.xml"), "<DemoList>" + demoDatabase + "</DemoList>");

@@ -154,9 +154,7 @@ namespace MediaManager.Tests
         internal static void UpdateOnStart()
         {
             Publish("9.9");
-            Directory.CreateDirectory(Path.Combine(Folder, "games"));
-            Directory.CreateDirectory(Path.Combine(Folder, "core"));
-            File.WriteAllText(Path.Combine(Folder, "core", "settings.ini"), "[ProgramSettings]\ninipath=" + Folder + "\\core\\settings.ini\nupdate=True\n");
+            ProgramSettings("update=True\n");
             Answer("Yes");
             Start();
             Assert.Equal("Update available", Answered.Single());
